@@ -19,6 +19,15 @@ namespace WpfApplication15
         public MainWindow()
         {
             this.InitializeComponent();
+            var viewModel = new ViewModel();
+            RadChart1.HorizontalAxis = new LinearAxis();
+            RadChart1.VerticalAxis = new LinearAxis();
+            RadChart1.Series.Add(new ScatterLineSeries()
+            {
+                ItemsSource = viewModel.Data,
+                XValueBinding = new PropertyNameDataPointBinding("X"),
+                YValueBinding = new PropertyNameDataPointBinding("Y")
+            });
         }
 
         private Random rand = new Random(123456);
